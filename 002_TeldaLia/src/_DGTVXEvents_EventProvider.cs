@@ -3704,14 +3704,12 @@ namespace TeldaLia
         }
 
         /// <summary>
-        /// Calls Finalize directly, then tells the garbage collector not to finalize this object
-        /// again.
+        /// Runs the cleanup that the finalizer runs, then tells the garbage collector not to
+        /// finalize this object again.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
-            // This comes after Finalize. If Finalize throws, suppression is skipped and
-            // finalization can still run later.
+            Cleanup();
             GC.SuppressFinalize(this);
         }
     }

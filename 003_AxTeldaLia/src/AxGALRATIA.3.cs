@@ -4,9 +4,6 @@ namespace AxTeldaLia
     using System.ComponentModel;
     using System.Windows.Forms;
     
-    [System.Windows.Forms.AxHost.ClsidAttribute("{0601dc9d-f645-466c-a442-3969ad8249dd}")]
-    [System.ComponentModel.DesignTimeVisible(true)]
-    [System.ComponentModel.DefaultEvent("StatusMessage")]
     public partial class AxGALRATIA : System.Windows.Forms.AxHost
     {
         
@@ -716,44 +713,44 @@ namespace AxTeldaLia
         /// subscribed, the call does nothing. Every RaiseOn method below follows the same pattern.
         /// </summary>
         internal void RaiseOnVertexChange(object sender, _DGTVXEvents_VertexChangeEvent e) {
-            if ((this.OnVertexChange != null)) {
-                this.OnVertexChange(sender, e);
+            if ((this.VertexChangeEvent != null)) {
+                this.VertexChangeEvent(sender, e);
             }
         }
         
         internal void RaiseOnVertexSplit(object sender, _DGTVXEvents_VertexSplitEvent e) {
-            if ((this.OnVertexSplit != null)) {
-                this.OnVertexSplit(sender, e);
+            if ((this.VertexSplitEvent != null)) {
+                this.VertexSplitEvent(sender, e);
             }
         }
         
         internal void RaiseOnDataMonitorTooltip(object sender, _DGTVXEvents_DataMonitorTooltipEvent e) {
-            if ((this.OnDataMonitorTooltip != null)) {
-                this.OnDataMonitorTooltip(sender, e);
+            if ((this.DataMonitorTooltipEvent != null)) {
+                this.DataMonitorTooltipEvent(sender, e);
             }
         }
         
         internal void RaiseOnDisplayFilterChange(object sender, _DGTVXEvents_DisplayFilterChangeEvent e) {
-            if ((this.OnDisplayFilterChange != null)) {
-                this.OnDisplayFilterChange(sender, e);
+            if ((this.DisplayFilterChangeEvent != null)) {
+                this.DisplayFilterChangeEvent(sender, e);
             }
         }
         
         internal void RaiseOnPreDisplayFilterChange(object sender, _DGTVXEvents_PreDisplayFilterChangeEvent e) {
-            if ((this.OnPreDisplayFilterChange != null)) {
-                this.OnPreDisplayFilterChange(sender, e);
+            if ((this.PreDisplayFilterChangeEvent != null)) {
+                this.PreDisplayFilterChangeEvent(sender, e);
             }
         }
         
         internal void RaiseOnDataMonitorItemClick(object sender, _DGTVXEvents_DataMonitorItemClickEvent e) {
-            if ((this.OnDataMonitorItemClick != null)) {
-                this.OnDataMonitorItemClick(sender, e);
+            if ((this.DataMonitorItemClickEvent != null)) {
+                this.DataMonitorItemClickEvent(sender, e);
             }
         }
         
         internal void RaiseOnDataMonitorListStart(object sender, _DGTVXEvents_DataMonitorListStartEvent e) {
-            if ((this.OnDataMonitorListStart != null)) {
-                this.OnDataMonitorListStart(sender, e);
+            if ((this.DataMonitorListStartEvent != null)) {
+                this.DataMonitorListStartEvent(sender, e);
             }
         }
         
@@ -761,20 +758,20 @@ namespace AxTeldaLia
         /// This event carries no data of its own, so plain EventArgs is passed through.
         /// </summary>
         internal void RaiseOnDataMonitorListEnd(object sender, System.EventArgs e) {
-            if ((this.OnDataMonitorListEnd != null)) {
-                this.OnDataMonitorListEnd(sender, e);
+            if ((this.DataMonitorListEndEvent != null)) {
+                this.DataMonitorListEndEvent(sender, e);
             }
         }
         
         internal void RaiseOnGPSMessage(object sender, _DGTVXEvents_GPSMessageEvent e) {
-            if ((this.OnGPSMessage != null)) {
-                this.OnGPSMessage(sender, e);
+            if ((this.GPSMessageEvent != null)) {
+                this.GPSMessageEvent(sender, e);
             }
         }
         
         internal void RaiseOnDataMonitorItemDoubleClick(object sender, _DGTVXEvents_DataMonitorItemDoubleClickEvent e) {
-            if ((this.OnDataMonitorItemDoubleClick != null)) {
-                this.OnDataMonitorItemDoubleClick(sender, e);
+            if ((this.DataMonitorItemDoubleClickEvent != null)) {
+                this.DataMonitorItemDoubleClickEvent(sender, e);
             }
         }
         
@@ -782,26 +779,26 @@ namespace AxTeldaLia
         /// Like DataMonitorListEnd, this event carries no data, so plain EventArgs is used.
         /// </summary>
         internal void RaiseOnDisplayUpdateCanceled(object sender, System.EventArgs e) {
-            if ((this.OnDisplayUpdateCanceled != null)) {
-                this.OnDisplayUpdateCanceled(sender, e);
+            if ((this.DisplayUpdateCanceledEvent != null)) {
+                this.DisplayUpdateCanceledEvent(sender, e);
             }
         }
         
         internal void RaiseOnDisplayUpdateStatus(object sender, _DGTVXEvents_DisplayUpdateStatusEvent e) {
-            if ((this.OnDisplayUpdateStatus != null)) {
-                this.OnDisplayUpdateStatus(sender, e);
+            if ((this.DisplayUpdateStatusEvent != null)) {
+                this.DisplayUpdateStatusEvent(sender, e);
             }
         }
         
         internal void RaiseOnFeatureTooltip(object sender, _DGTVXEvents_FeatureTooltipEvent e) {
-            if ((this.OnFeatureTooltip != null)) {
-                this.OnFeatureTooltip(sender, e);
+            if ((this.FeatureTooltipEvent != null)) {
+                this.FeatureTooltipEvent(sender, e);
             }
         }
         
         internal void RaiseOnElementClipboardCountChange(object sender, _DGTVXEvents_ElementClipboardCountChangeEvent e) {
-            if ((this.OnElementClipboardCountChange != null)) {
-                this.OnElementClipboardCountChange(sender, e);
+            if ((this.ElementClipboardCountChangeEvent != null)) {
+                this.ElementClipboardCountChangeEvent(sender, e);
             }
         }
         
@@ -810,44 +807,44 @@ namespace AxTeldaLia
         /// SavingSessionAfter.
         /// </summary>
         internal void RaiseOnSavingSessionBefore(object sender, _DGTVXEvents_SavingSessionBeforeEvent e) {
-            if ((this.OnSavingSessionBefore != null)) {
-                this.OnSavingSessionBefore(sender, e);
+            if ((this.SavingSessionBeforeEvent != null)) {
+                this.SavingSessionBeforeEvent(sender, e);
             }
         }
         
         internal void RaiseOnSavingSessionAfter(object sender, _DGTVXEvents_SavingSessionAfterEvent e) {
-            if ((this.OnSavingSessionAfter != null)) {
-                this.OnSavingSessionAfter(sender, e);
+            if ((this.SavingSessionAfterEvent != null)) {
+                this.SavingSessionAfterEvent(sender, e);
             }
         }
         
         internal void RaiseOnFileOpened(object sender, _DGTVXEvents_FileOpenedEvent e) {
-            if ((this.OnFileOpened != null)) {
-                this.OnFileOpened(sender, e);
+            if ((this.FileOpenedEvent != null)) {
+                this.FileOpenedEvent(sender, e);
             }
         }
         
         internal void RaiseOnRequestSplitElementInfo(object sender, _DGTVXEvents_RequestSplitElementInfoEvent e) {
-            if ((this.OnRequestSplitElementInfo != null)) {
-                this.OnRequestSplitElementInfo(sender, e);
+            if ((this.RequestSplitElementInfoEvent != null)) {
+                this.RequestSplitElementInfoEvent(sender, e);
             }
         }
         
         internal void RaiseOnLocationDetail(object sender, _DGTVXEvents_LocationDetailEvent e) {
-            if ((this.OnLocationDetail != null)) {
-                this.OnLocationDetail(sender, e);
+            if ((this.LocationDetailEvent != null)) {
+                this.LocationDetailEvent(sender, e);
             }
         }
         
         internal void RaiseOnDGStatusUpdate(object sender, _DGTVXEvents_DGStatusUpdateEvent e) {
-            if ((this.OnDGStatusUpdate != null)) {
-                this.OnDGStatusUpdate(sender, e);
+            if ((this.DGStatusUpdateEvent != null)) {
+                this.DGStatusUpdateEvent(sender, e);
             }
         }
         
         internal void RaiseOnViewUpdated(object sender, _DGTVXEvents_ViewUpdatedEvent e) {
-            if ((this.OnViewUpdated != null)) {
-                this.OnViewUpdated(sender, e);
+            if ((this.ViewUpdatedEvent != null)) {
+                this.ViewUpdatedEvent(sender, e);
             }
         }
         
@@ -856,62 +853,62 @@ namespace AxTeldaLia
         /// handler to this event.
         /// </summary>
         internal void RaiseOnStatusMessage(object sender, _DGTVXEvents_StatusMessageEvent e) {
-            if ((this.OnStatusMessage != null)) {
-                this.OnStatusMessage(sender, e);
+            if ((this.StatusMessageEvent != null)) {
+                this.StatusMessageEvent(sender, e);
             }
         }
         
         internal void RaiseOnCoordinateReadout(object sender, _DGTVXEvents_CoordinateReadoutEvent e) {
-            if ((this.OnCoordinateReadout != null)) {
-                this.OnCoordinateReadout(sender, e);
+            if ((this.CoordinateReadoutEvent != null)) {
+                this.CoordinateReadoutEvent(sender, e);
             }
         }
         
         internal void RaiseOnMeasure(object sender, _DGTVXEvents_MeasureEvent e) {
-            if ((this.OnMeasure != null)) {
-                this.OnMeasure(sender, e);
+            if ((this.MeasureEvent != null)) {
+                this.MeasureEvent(sender, e);
             }
         }
         
         internal void RaiseOnZoomLevelChange(object sender, _DGTVXEvents_ZoomLevelChangeEvent e) {
-            if ((this.OnZoomLevelChange != null)) {
-                this.OnZoomLevelChange(sender, e);
+            if ((this.ZoomLevelChangeEvent != null)) {
+                this.ZoomLevelChangeEvent(sender, e);
             }
         }
         
         internal void RaiseOnRangeCaptured(object sender, _DGTVXEvents_RangeCapturedEvent e) {
-            if ((this.OnRangeCaptured != null)) {
-                this.OnRangeCaptured(sender, e);
+            if ((this.RangeCapturedEvent != null)) {
+                this.RangeCapturedEvent(sender, e);
             }
         }
         
         internal void RaiseOnPointCaptured(object sender, _DGTVXEvents_PointCapturedEvent e) {
-            if ((this.OnPointCaptured != null)) {
-                this.OnPointCaptured(sender, e);
+            if ((this.PointCapturedEvent != null)) {
+                this.PointCapturedEvent(sender, e);
             }
         }
         
         internal void RaiseOnFeatureCaptured(object sender, _DGTVXEvents_FeatureCapturedEvent e) {
-            if ((this.OnFeatureCaptured != null)) {
-                this.OnFeatureCaptured(sender, e);
+            if ((this.FeatureCapturedEvent != null)) {
+                this.FeatureCapturedEvent(sender, e);
             }
         }
         
         internal void RaiseOnModeChange(object sender, _DGTVXEvents_ModeChangeEvent e) {
-            if ((this.OnModeChange != null)) {
-                this.OnModeChange(sender, e);
+            if ((this.ModeChangeEvent != null)) {
+                this.ModeChangeEvent(sender, e);
             }
         }
         
         internal void RaiseOnMoveCaptured(object sender, _DGTVXEvents_MoveCapturedEvent e) {
-            if ((this.OnMoveCaptured != null)) {
-                this.OnMoveCaptured(sender, e);
+            if ((this.MoveCapturedEvent != null)) {
+                this.MoveCapturedEvent(sender, e);
             }
         }
         
         internal void RaiseOnAttributeInfoDialogClosed(object sender, _DGTVXEvents_AttributeInfoDialogClosedEvent e) {
-            if ((this.OnAttributeInfoDialogClosed != null)) {
-                this.OnAttributeInfoDialogClosed(sender, e);
+            if ((this.AttributeInfoDialogClosedEvent != null)) {
+                this.AttributeInfoDialogClosedEvent(sender, e);
             }
         }
         
@@ -919,26 +916,26 @@ namespace AxTeldaLia
         /// Uses plain EventArgs because the closing of the pick dialog carries no data.
         /// </summary>
         internal void RaiseOnPickDialogClosed(object sender, System.EventArgs e) {
-            if ((this.OnPickDialogClosed != null)) {
-                this.OnPickDialogClosed(sender, e);
+            if ((this.PickDialogClosedEvent != null)) {
+                this.PickDialogClosedEvent(sender, e);
             }
         }
         
         internal void RaiseOnNewElement(object sender, _DGTVXEvents_NewElementEvent e) {
-            if ((this.OnNewElement != null)) {
-                this.OnNewElement(sender, e);
+            if ((this.NewElementEvent != null)) {
+                this.NewElementEvent(sender, e);
             }
         }
         
         internal void RaiseOnElementSelected(object sender, _DGTVXEvents_ElementSelectedEvent e) {
-            if ((this.OnElementSelected != null)) {
-                this.OnElementSelected(sender, e);
+            if ((this.ElementSelectedEvent != null)) {
+                this.ElementSelectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnColorChange(object sender, _DGTVXEvents_ColorChangeEvent e) {
-            if ((this.OnColorChange != null)) {
-                this.OnColorChange(sender, e);
+            if ((this.ColorChangeEvent != null)) {
+                this.ColorChangeEvent(sender, e);
             }
         }
     }

@@ -14,9 +14,9 @@ namespace AxTeldaLia
         {
             // Checks the field directly rather than copying it to a local first, so handlers must
             // not be attached or detached from another thread while it is raised.
-            if (this.am != null)
+            if (this.WeightChangeEvent != null)
             {
-                this.am(sender, e);
+                this.WeightChangeEvent(sender, e);
             }
         }
 
@@ -27,9 +27,9 @@ namespace AxTeldaLia
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnStyleChange(object sender, _DGTVXEvents_StyleChangeEvent e)
         {
-            if (this.an != null)
+            if (this.StyleChangeEvent != null)
             {
-                this.an(sender, e);
+                this.StyleChangeEvent(sender, e);
             }
         }
 
@@ -39,18 +39,18 @@ namespace AxTeldaLia
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnModified(object sender, _DGTVXEvents_ModifiedEvent e)
         {
-            if (this.ao != null)
+            if (this.ModifiedEvent != null)
             {
-                this.ao(sender, e);
+                this.ModifiedEvent(sender, e);
             }
         }
 
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnShowRasterFlag(object sender, _DGTVXEvents_ShowRasterFlagEvent e)
         {
-            if (this.ap != null)
+            if (this.ShowRasterFlagEvent != null)
             {
-                this.ap(sender, e);
+                this.ShowRasterFlagEvent(sender, e);
             }
         }
 
@@ -60,36 +60,36 @@ namespace AxTeldaLia
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnNewDataInitialized(object sender, EventArgs e)
         {
-            if (this.aq != null)
+            if (this.NewDataInitializedEvent != null)
             {
-                this.aq(sender, e);
+                this.NewDataInitializedEvent(sender, e);
             }
         }
 
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnPrePrint(object sender, EventArgs e)
         {
-            if (this.ar != null)
+            if (this.PrePrintEvent != null)
             {
-                this.ar(sender, e);
+                this.PrePrintEvent(sender, e);
             }
         }
 
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnPostPrint(object sender, EventArgs e)
         {
-            if (this.at != null)
+            if (this.PostPrintEvent != null)
             {
-                this.at(sender, e);
+                this.PostPrintEvent(sender, e);
             }
         }
 
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnPrintToScale(object sender, _DGTVXEvents_PrintToScaleEvent e)
         {
-            if (this.au != null)
+            if (this.PrintToScaleEvent != null)
             {
-                this.au(sender, e);
+                this.PrintToScaleEvent(sender, e);
             }
         }
 
@@ -99,45 +99,45 @@ namespace AxTeldaLia
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnCancelMode(object sender, _DGTVXEvents_CancelModeEvent e)
         {
-            if (this.av != null)
+            if (this.CancelModeEvent != null)
             {
-                this.av(sender, e);
+                this.CancelModeEvent(sender, e);
             }
         }
 
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnMoveSelectedElementEnd(object sender, EventArgs e)
         {
-            if (this.aw != null)
+            if (this.MoveSelectedElementEndEvent != null)
             {
-                this.aw(sender, e);
+                this.MoveSelectedElementEndEvent(sender, e);
             }
         }
 
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnElementModified(object sender, _DGTVXEvents_ElementModifiedEvent e)
         {
-            if (this.ax != null)
+            if (this.ElementModifiedEvent != null)
             {
-                this.ax(sender, e);
+                this.ElementModifiedEvent(sender, e);
             }
         }
 
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnElementDeleted(object sender, _DGTVXEvents_ElementDeletedEvent e)
         {
-            if (this.ay != null)
+            if (this.ElementDeletedEvent != null)
             {
-                this.ay(sender, e);
+                this.ElementDeletedEvent(sender, e);
             }
         }
 
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnElementModifiedEnd(object sender, EventArgs e)
         {
-            if (this.az != null)
+            if (this.ElementModifiedEndEvent != null)
             {
-                this.az(sender, e);
+                this.ElementModifiedEndEvent(sender, e);
             }
         }
 
@@ -147,18 +147,18 @@ namespace AxTeldaLia
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnFileClosing(object sender, EventArgs e)
         {
-            if (this.ba != null)
+            if (this.FileClosingEvent != null)
             {
-                this.ba(sender, e);
+                this.FileClosingEvent(sender, e);
             }
         }
 
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnCustomMenu(object sender, _DGTVXEvents_CustomMenuEvent e)
         {
-            if (this.bb != null)
+            if (this.CustomMenuEvent != null)
             {
-                this.bb(sender, e);
+                this.CustomMenuEvent(sender, e);
             }
         }
 
@@ -168,9 +168,9 @@ namespace AxTeldaLia
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnLineCaptured(object sender, _DGTVXEvents_LineCapturedEvent e)
         {
-            if (this.bc != null)
+            if (this.LineCapturedEvent != null)
             {
-                this.bc(sender, e);
+                this.LineCapturedEvent(sender, e);
             }
         }
 
@@ -180,9 +180,9 @@ namespace AxTeldaLia
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnEndLineCapture(object sender, _DGTVXEvents_EndLineCaptureEvent e)
         {
-            if (this.bd != null)
+            if (this.EndLineCaptureEvent != null)
             {
-                this.bd(sender, e);
+                this.EndLineCaptureEvent(sender, e);
             }
         }
 
@@ -193,9 +193,9 @@ namespace AxTeldaLia
 		[ System.CodeDom.Compiler.GeneratedCodeAttribute( "AxImp", "2.0.0.0" ) ]
         internal void RaiseOnElementPreWrite(object sender, _DGTVXEvents_ElementPreWriteEvent e)
         {
-            if (this.be != null)
+            if (this.ElementPreWriteEvent != null)
             {
-                this.be(sender, e);
+                this.ElementPreWriteEvent(sender, e);
             }
         }
     }

@@ -1,8 +1,5 @@
 namespace AxTeldaLia
 {
-    [System.ComponentModel.DefaultEvent("StatusMessage")]
-    [System.ComponentModel.DesignTimeVisible(true)]
-    [System.Windows.Forms.AxHost.ClsidAttribute("{0601dc9d-f645-466c-a442-3969ad8249dd}")]
     public partial class AxGALRATIA : System.Windows.Forms.AxHost
     {
         /// <summary>
