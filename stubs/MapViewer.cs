@@ -23,7 +23,7 @@ namespace TeldaLia
     {
         private class Element
         {
-            public int CategoryId, Offset, FilterId, DataId, Key1, Key2, Color, Style, Weight;
+            public int CategoryId, Offset, FilterId, DataId, Key1, Key2;
             public List<double> X = new List<double>(), Y = new List<double>();
         }
 
@@ -252,11 +252,11 @@ namespace TeldaLia
 
         /// <summary>
         /// Adds a shape through the collected points to the session category, at its next free
-        /// offset, with the current filter id and symbology.
+        /// offset, with the current filter id.
         /// </summary>
         public bool DrawShape32(bool fill)
         {
-            var shape = new Element { CategoryId = sessionCategoryId, FilterId = currentFilterId, Color = currentColor, Style = currentStyle, Weight = currentWeight };
+            var shape = new Element { CategoryId = sessionCategoryId, FilterId = currentFilterId };
             shape.Offset = elements.Where(e => e.CategoryId == sessionCategoryId).Select(e => e.Offset + 1).DefaultIfEmpty(0).Max();
             shape.X.AddRange(drawX);
             shape.Y.AddRange(drawY);
