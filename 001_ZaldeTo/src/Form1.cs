@@ -50,6 +50,9 @@ namespace ZaldeTo
                     MessageBox.Show("Unable to build circuit collection: Unable to proceed.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 else
                 {
+                    // The button stays disabled while the loop runs, so that a press handled by
+                    // Application.DoEvents below cannot start a second run inside this one.
+                    StartButton.Enabled = false;
                     foreach (string tCirc in circuits)
                     {
                         try
@@ -105,6 +108,8 @@ namespace ZaldeTo
                         // the whole loop runs on the UI thread.
                         Application.DoEvents();
                     }
+
+                    StartButton.Enabled = true;
 
                     // The file is written once, after every circuit, so all output from one run
                     // ends up in a single appended block.
@@ -682,7 +687,7 @@ namespace ZaldeTo
         /// <summary>
         /// Appends every line of lbStreetList to the output file, followed by a final timestamp.
         /// Opening with append set to true means earlier runs are kept in the file. lbStreetList is
-        /// never cleared, so a second run in the same session writes the first run's lines again.
+        /// cleared once written, so a second run in the same session writes only its own lines.
         /// </summary>
         private void WriteStreetFile()
         {
@@ -706,6 +711,7 @@ namespace ZaldeTo
             }
 
             myFile.Close();
+            lbStreetList.Items.Clear();
         }
 
         // This takes an element record offset and returns the keys of its linked record.
